@@ -109,13 +109,11 @@ namespace Apple.WebKit {
 		}
 		public Foundation.NSURLRequest webView_resource_willSendRequest_redirectResponse_fromDataSource(WebKit.WebView p0, object? p1, Foundation.NSURLRequest p2, Foundation.NSURLResponse p3, WebKit.WebDataSource? p4)
 		{
-			var __ret = (Foundation.NSURLRequest)NSObject.NS2Net(NSObject_webView_resource_willSendRequest_redirectResponse_fromDataSource5(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS(p1), NSObject.Net2NS((object)p2), NSObject.Net2NS((object)p3), NSObject.Net2NS((object?)p4)));
-			return __ret;
+			return (Foundation.NSURLRequest)NSObject.NS2Net(NSObject_webView_resource_willSendRequest_redirectResponse_fromDataSource5(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS(p1), NSObject.Net2NS((object)p2), NSObject.Net2NS((object)p3), NSObject.Net2NS((object?)p4)));
 		}
 		public bool webViewAreToolbarsVisible(WebKit.WebView p0)
 		{
-			var __ret = NSObject_webViewAreToolbarsVisible1(Raw, NSObject.Net2NS((object)p0));
-			return __ret;
+			return NSObject_webViewAreToolbarsVisible1(Raw, NSObject.Net2NS((object)p0));
 		}
 		public void webView_resource_didReceiveAuthenticationChallenge_fromDataSource(WebKit.WebView p0, object? p1, Foundation.NSURLAuthenticationChallenge p2, WebKit.WebDataSource? p3)
 		{
@@ -131,8 +129,7 @@ namespace Apple.WebKit {
 		}
 		public bool webViewIsResizable(WebKit.WebView p0)
 		{
-			var __ret = NSObject_webViewIsResizable1(Raw, NSObject.Net2NS((object)p0));
-			return __ret;
+			return NSObject_webViewIsResizable1(Raw, NSObject.Net2NS((object)p0));
 		}
 		public void webView_unableToImplementPolicyWithError_frame(WebKit.WebView p0, Foundation.NSError p1, WebKit.WebFrame? p2)
 		{
@@ -156,8 +153,7 @@ namespace Apple.WebKit {
 		}
 		public WebKit.WebView webView_createWebViewWithRequest(WebKit.WebView p0, Foundation.NSURLRequest p1)
 		{
-			var __ret = (WebKit.WebView)NSObject.NS2Net(NSObject_webView_createWebViewWithRequest2(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object)p1)));
-			return __ret;
+			return (WebKit.WebView)NSObject.NS2Net(NSObject_webView_createWebViewWithRequest2(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object)p1)));
 		}
 		public void webView_resource_didFinishLoadingFromDataSource(WebKit.WebView p0, object? p1, WebKit.WebDataSource? p2)
 		{
@@ -165,8 +161,7 @@ namespace Apple.WebKit {
 		}
 		public string webViewStatusText(WebKit.WebView p0)
 		{
-			var __ret = (string)NSObject.NS2Net(NSObject_webViewStatusText1(Raw, NSObject.Net2NS((object)p0)))!;
-			return __ret;
+			return (string)NSObject.NS2Net(NSObject_webViewStatusText1(Raw, NSObject.Net2NS((object)p0)))!;
 		}
 		public void webView_mouseDidMoveOverElement_modifierFlags(WebKit.WebView p0, Foundation.NSDictionary p1, uint p2)
 		{
@@ -186,8 +181,7 @@ namespace Apple.WebKit {
 		}
 		public object? webView_identifierForInitialRequest_fromDataSource(WebKit.WebView p0, Foundation.NSURLRequest p1, WebKit.WebDataSource? p2)
 		{
-			var __ret = NSObject.NS2Net(NSObject_webView_identifierForInitialRequest_fromDataSource3(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object)p1), NSObject.Net2NS((object?)p2)));
-			return __ret;
+			return NSObject.NS2Net(NSObject_webView_identifierForInitialRequest_fromDataSource3(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object)p1), NSObject.Net2NS((object?)p2)));
 		}
 		public void webView_didReceiveIcon_forFrame(WebKit.WebView p0, AppKit.NSImage? p1, WebKit.WebFrame p2)
 		{
@@ -235,18 +229,15 @@ namespace Apple.WebKit {
 		}
 		public Foundation.NSRect webViewContentRect(WebKit.WebView p0)
 		{
-			var __ret = NSObject_webViewContentRect1(Raw, NSObject.Net2NS((object)p0));
-			return __ret;
+			return NSObject_webViewContentRect1(Raw, NSObject.Net2NS((object)p0));
 		}
 		public bool webView_runJavaScriptConfirmPanelWithMessage(WebKit.WebView p0, string? p1)
 		{
-			var __ret = NSObject_webView_runJavaScriptConfirmPanelWithMessage2(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object?)p1));
-			return __ret;
+			return NSObject_webView_runJavaScriptConfirmPanelWithMessage2(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object?)p1));
 		}
 		public AppKit.NSWindow? downloadWindowForAuthenticationSheet(WebKit.WebDownload p0)
 		{
-			var __ret = (AppKit.NSWindow?)NSObject.NS2Net(NSObject_downloadWindowForAuthenticationSheet1(Raw, NSObject.Net2NS((object)p0)));
-			return __ret;
+			return (AppKit.NSWindow?)NSObject.NS2Net(NSObject_downloadWindowForAuthenticationSheet1(Raw, NSObject.Net2NS((object)p0)));
 		}
 		public void webViewUnfocus(WebKit.WebView p0)
 		{
@@ -266,18 +257,15 @@ namespace Apple.WebKit {
 		}
 		public Foundation.NSRect webViewFrame(WebKit.WebView p0)
 		{
-			var __ret = NSObject_webViewFrame1(Raw, NSObject.Net2NS((object)p0));
-			return __ret;
+			return NSObject_webViewFrame1(Raw, NSObject.Net2NS((object)p0));
 		}
 		public bool webViewIsStatusBarVisible(WebKit.WebView p0)
 		{
-			var __ret = NSObject_webViewIsStatusBarVisible1(Raw, NSObject.Net2NS((object)p0));
-			return __ret;
+			return NSObject_webViewIsStatusBarVisible1(Raw, NSObject.Net2NS((object)p0));
 		}
 		public AppKit.NSResponder webViewFirstResponder(WebKit.WebView p0)
 		{
-			var __ret = (AppKit.NSResponder)NSObject.NS2Net(NSObject_webViewFirstResponder1(Raw, NSObject.Net2NS((object)p0)))!;
-			return __ret;
+			return (AppKit.NSResponder)NSObject.NS2Net(NSObject_webViewFirstResponder1(Raw, NSObject.Net2NS((object)p0)))!;
 		}
 		public void webView_didFailProvisionalLoadWithError_forFrame(WebKit.WebView p0, Foundation.NSError p1, WebKit.WebFrame? p2)
 		{
@@ -293,8 +281,7 @@ namespace Apple.WebKit {
 		}
 		public Foundation.NSArray? webView_contextMenuItemsForElement_defaultMenuItems(WebKit.WebView p0, Foundation.NSDictionary p1, Foundation.NSArray? p2)
 		{
-			var __ret = (Foundation.NSArray?)NSObject.NS2Net(NSObject_webView_contextMenuItemsForElement_defaultMenuItems3(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object)p1), NSObject.Net2NS((object?)p2)));
-			return __ret;
+			return (Foundation.NSArray?)NSObject.NS2Net(NSObject_webView_contextMenuItemsForElement_defaultMenuItems3(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object)p1), NSObject.Net2NS((object?)p2)));
 		}
 		public void webView_didCommitLoadForFrame(WebKit.WebView p0, WebKit.WebFrame? p1)
 		{
@@ -302,8 +289,7 @@ namespace Apple.WebKit {
 		}
 		public string? webView_runJavaScriptTextInputPanelWithPrompt_defaultText(WebKit.WebView p0, string? p1, string? p2)
 		{
-			var __ret = (string?)NSObject.NS2Net(NSObject_webView_runJavaScriptTextInputPanelWithPrompt_defaultText3(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object?)p1), NSObject.Net2NS((object?)p2)));
-			return __ret;
+			return (string?)NSObject.NS2Net(NSObject_webView_runJavaScriptTextInputPanelWithPrompt_defaultText3(Raw, NSObject.Net2NS((object)p0), NSObject.Net2NS((object?)p1), NSObject.Net2NS((object?)p2)));
 		}
 		public void webView_resource_didCancelAuthenticationChallenge_fromDataSource(WebKit.WebView p0, object? p1, Foundation.NSURLAuthenticationChallenge p2, WebKit.WebDataSource? p3)
 		{
